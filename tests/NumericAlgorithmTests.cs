@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace PelvoBex
+{
+    public class NumericAlgorithmTests
+    {
+        private readonly NumericAlgorithm algorithm = new NumericAlgorithm();
+
+        [Fact]
+        public void SumAddsEveryNumber()
+        {
+            Assert.Equal(15, algorithm.Sum(new List<double> { 2, 4, 9 }));
+        }
+
+        [Fact]
+        public void MeanDividesTheSumByTheCount()
+        {
+            Assert.Equal(5, algorithm.Mean(new List<double> { 2, 4, 9 }));
+        }
+
+        [Fact]
+        public void NullListThrows()
+        {
+            Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
+        }
+
+        [Fact]
+        public void EmptyListGivesZero()
+        {
+            var empty = new List<double>();
+            Assert.Equal(0, algorithm.Mean(empty));
+        }
+    }
+}
