@@ -25,13 +25,16 @@ namespace PelvoBex
         }
 
         /// <summary>
-        /// Placeholder for the Variance on a sequence of numbers
+        /// Calculates the Variance on a sequence of numbers
         /// </summary>
         /// <param name="sequence">A list of numbers of type double</param>
-        /// <returns>Always 0</returns>
+        /// <returns>Variance value as a double</returns>
         public double Variance(List<double> sequence)
         {
-            return 0;
+            // Mean throws for a null list before ConvertAll would dereference it.
+            var mean = Mean(sequence);
+            // The mean of the squared distances from the mean; an empty list gives Mean's 0.
+            return Mean(sequence.ConvertAll(num => (num - mean) * (num - mean)));
         }
 
         /// <summary>

@@ -21,9 +21,16 @@ namespace PelvoBex
         }
 
         [Fact]
+        public void VarianceIsTheMeanSquaredDistanceFromTheMean()
+        {
+            Assert.Equal(26.0 / 3, algorithm.Variance(new List<double> { 2, 4, 9 }));
+        }
+
+        [Fact]
         public void NullListThrows()
         {
             Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
+            Assert.Throws<ArgumentNullException>(() => algorithm.Variance(null));
         }
 
         [Fact]
@@ -31,6 +38,7 @@ namespace PelvoBex
         {
             var empty = new List<double>();
             Assert.Equal(0, algorithm.Mean(empty));
+            Assert.Equal(0, algorithm.Variance(empty));
         }
     }
 }
