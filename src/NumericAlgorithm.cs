@@ -38,13 +38,20 @@ namespace PelvoBex
         }
 
         /// <summary>
-        /// Placeholder for the Median on a sequence of numbers
+        /// Calculates the Median on a sequence of numbers
         /// </summary>
         /// <param name="sequence">A list of numbers of type double</param>
-        /// <returns>Always 0</returns>
+        /// <returns>Median value as a double</returns>
         public double Median(List<double> sequence)
         {
-            return 0;
+            // Sort a copy so that the caller's list keeps its order. Copying a null list throws.
+            var sorted = new List<double>(sequence);
+            sorted.Sort();
+            // An empty list gives 0, as Mean does.
+            if (sorted.Count == 0) return 0;
+            var middle = sorted.Count / 2;
+            // An even count has two middle numbers, so their mean is taken.
+            return (sorted.Count % 2 == 1) ? (sorted[middle]) : ((sorted[middle - 1] + sorted[middle]) / 2);
         }
 
         /// <summary>

@@ -27,10 +27,20 @@ namespace PelvoBex
         }
 
         [Fact]
+        public void MedianIsTheMiddleOfASortedCopy()
+        {
+            var sequence = new List<double> { 9, 2, 4 };
+            Assert.Equal(4, algorithm.Median(sequence));
+            Assert.Equal(new List<double> { 9, 2, 4 }, sequence);
+            Assert.Equal(6.5, algorithm.Median(new List<double> { 9, 2, 4, 10 }));
+        }
+
+        [Fact]
         public void NullListThrows()
         {
             Assert.Throws<ArgumentNullException>(() => algorithm.Mean(null));
             Assert.Throws<ArgumentNullException>(() => algorithm.Variance(null));
+            Assert.Throws<ArgumentNullException>(() => algorithm.Median(null));
         }
 
         [Fact]
@@ -39,6 +49,7 @@ namespace PelvoBex
             var empty = new List<double>();
             Assert.Equal(0, algorithm.Mean(empty));
             Assert.Equal(0, algorithm.Variance(empty));
+            Assert.Equal(0, algorithm.Median(empty));
         }
     }
 }
